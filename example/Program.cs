@@ -1,4 +1,3 @@
-// The start, doing Unity's part: one frame a line, a number of seconds or the tag the player walks into.
 using System;
 using UnityEngine;
 

@@ -46,13 +46,11 @@ namespace UnityEngine
 
 	public class Transform
 	{
-		public float x, y, z;
+		public float y;
 
 		public void Rotate(float x, float y, float z)
 		{
-			this.x += x;
 			this.y += y;
-			this.z += z;
 		}
 	}
 

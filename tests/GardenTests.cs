@@ -27,11 +27,12 @@ public class GardenTests
 	}
 
 	[Fact]
-	public void DoorOpensAtThreeGemsAndShutsAfterFiveSeconds()
+	public void DoorOpensFromThreeGemsAndShutsAfterFiveSeconds()
 	{
 		var output = Play("gem", "gem", "house1door", "gem", "house1door", "house1door", "4.5", "0.5");
 		Assert.Contains("2/10 | turned 0\n" + Walked + "2/10", output);
 		Assert.Contains("turned 0\nanimation: dooropen\nsound: doorAudio\n" + Walked + "3/10 | turned 0\n" + Walked, output);
 		Assert.EndsWith("225\nanimation: doorshuts\nsound: doorShut\n" + Drawn + "3/10 | turned 250\n", output);
+		Assert.EndsWith("dooropen\nsound: doorAudio\n" + Walked + "4/10 | turned 0\n", Play("gem", "gem", "gem", "gem", "house1door"));
 	}
 }

@@ -11,7 +11,7 @@ public class PlayerCollisions : MonoBehaviour
 
 	public void OnControllerColliderHit (ControllerColliderHit hit) {
 
-	if ((hit.gameObject.tag=="house1door") &  (!doorOpened) & (GemCollect.Count == 3))
+	if ((hit.gameObject.tag=="house1door") &  (!doorOpened) & (GemCollect.Count >= 3))
 		openDoor();
 		
 
