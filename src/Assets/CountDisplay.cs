@@ -9,10 +9,7 @@ public class CountDisplay : MonoBehaviour
 
 	{
 		
-		var elementCount = "Explore to find garden elements";
-		var elementInt = " | Garden Elements: ";
-		var elementTen = "/10";
-		guiText.text = (elementCount + elementInt + GemCollect.Count + elementTen);
+		guiText.text = "Explore to find garden elements | Garden Elements: " + GemCollect.Count + "/10";
 
 	}
 
