@@ -5,8 +5,7 @@ using System;
 public class lanternDisplay : MonoBehaviour{
 
 	public void OnControllerColliderHit(ControllerColliderHit hit){
-		var number = "lantern";
-		print (number);
+		print ("lantern");
 	}
 
 	public void Main() {
